@@ -22,11 +22,11 @@ post()
 }
 box()
 {
-    sed -n "s/.*id=\"CheckBox_$1\"[^>]* \(checked\|disabled\)=.*/\1/p" <<< "$page"
+    sed -n "s/.*id=\"CheckBox_$1\"[^>]* \(checked\|disabled\)=.*/\1/p;t;s/.*id=\"CheckBox_$1\".*/free/p" <<< "$page"
 }
 check()
 {
-    # $1: the job; $2: the halls listed, then the student and athlete boxes
+    # $1: the job; $2: the halls listed, then the student and athlete boxes: checked, disabled or free
     got="$(grep -o '<option[^>]*>[^<]*' <<< "$page" | sed 's/.*>//' | paste -sd ,) | $(box student) | $(box athlete)"
     if [ "$got" = "$2" ]
     then
@@ -40,10 +40,10 @@ check()
 post -d __EVENTTARGET=CheckBox_student -d CheckBox_student=on
 check student "Peter&#39;s,Alfred Sangster,Jaban,Manning | checked | disabled"
 post -d __EVENTTARGET= -d CheckBox_student=on -d Button_reset=Reset
-check reset " |  | "
+check reset " | free | free"
 post -d __EVENTTARGET=CheckBox_athlete -d CheckBox_athlete=on
 check athlete "Jaban,Manning | disabled | checked"
 post -d __EVENTTARGET=CheckBox_athlete
-check untick " | disabled | "
+check untick " | disabled | free"
 echo "$passed passed, $failed failed"
 [ $failed = 0 ]
