@@ -26,8 +26,8 @@ box()
 }
 check()
 {
-    # $1: the job; $2: the halls listed, then the student and athlete boxes: checked, disabled or free
-    got="$(grep -o '<option[^>]*>[^<]*' <<< "$page" | sed 's/.*>//' | paste -sd ,) | $(box student) | $(box athlete)"
+    # $1: the job; $2: the halls listed, the picked one starred, then the student and athlete boxes: checked, disabled or free
+    got="$(grep -o '<option[^>]*>[^<]*' <<< "$page" | sed 's/.*selected[^>]*>/*/;s/.*>//' | paste -sd ,) | $(box student) | $(box athlete)"
     if [ "$got" = "$2" ]
     then
         echo "ok: $1"
@@ -38,7 +38,9 @@ check()
     fi
 }
 post -d __EVENTTARGET=CheckBox_student -d CheckBox_student=on
-check student "Peter&#39;s,Alfred Sangster,Jaban,Manning | checked | disabled"
+check student "*Peter&#39;s,Alfred Sangster,Jaban,Manning | checked | disabled"
+post -d __EVENTTARGET= -d CheckBox_student=on -d DropDownList_halls=Jaban
+check pick "Peter&#39;s,Alfred Sangster,*Jaban,Manning | checked | disabled"
 post -d __EVENTTARGET= -d CheckBox_student=on -d Button_reset=Reset
 check reset " | free | free"
 post -d __EVENTTARGET=CheckBox_athlete -d CheckBox_athlete=on

@@ -21,10 +21,13 @@ namespace bradetec
         }
         /// <summary>
         /// Rebuilds the hall list from scratch on every call, so only the checked role decides its
-        /// contents; with neither box checked the list stays empty.
+        /// contents; with neither box checked the list stays empty. The hall picked stays picked
+        /// while it is still listed.
         /// </summary>
         private void refreshHallsLoaded()
         {
+            /* keeps the hall picked before the rebuild */
+            string picked = DropDownList_halls.SelectedValue;
             /* safety - removes false entries */
             DropDownList_halls.Items.Clear();
             /* refreshes halls allowed */
@@ -43,6 +46,12 @@ namespace bradetec
                 DropDownList_halls.Items.Add("Jaban");
                 DropDownList_halls.Items.Add("Manning");
                 CheckBox_student.Enabled = false;
+            }
+            /* picks the same hall again where it is still listed */
+            ListItem kept = DropDownList_halls.Items.FindByValue(picked);
+            if (kept != null)
+            {
+                kept.Selected = true;
             }
 
         }
